@@ -12,6 +12,7 @@ var console = new DebugConsole();
 var controller = new DebugConsoleController();
 type.GetField("debugConsole", flags).SetValue(controller, console);
 type.GetMethod("Awake", flags).Invoke(controller, null);
+var update = type.GetMethod("Update", flags);
 string line;
 while ((line = Console.ReadLine()) != null)
 {
@@ -21,6 +22,6 @@ while ((line = Console.ReadLine()) != null)
     }
     Input.inputString = line;
     Input.touchCount = line.Count(character => character == '*');
-    type.GetMethod("Update", flags).Invoke(controller, null);
+    update.Invoke(controller, null);
     Console.WriteLine($"visible: {DebugConsole.IsVisible}, enabled: {console.enabled}");
 }
